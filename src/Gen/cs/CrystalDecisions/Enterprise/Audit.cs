@@ -6,6 +6,8 @@ using System;
 	/// </summary>
 	public partial class Audit : System.MarshalByRefObject, IDisposable {
 		
+		private CrystalDecisions.Enterprise.ISAudit m_Impl;
+
 		internal CrystalDecisions.Enterprise.ISAudit Interface {
 			get {
 				IntPtr oldPtr;
@@ -196,6 +198,8 @@ using System;
 	/// </summary>
 	public partial class eventObjects : System.MarshalByRefObject, IDisposable, System.Collections.IEnumerable
     {
+        private CrystalDecisions.Enterprise.ISEventObjects m_Impl;
+
         internal CrystalDecisions.Enterprise.ISEventObjects Interface {
 			get {
 				IntPtr oldPtr;
@@ -370,6 +374,8 @@ using System;
 	/// </summary>
 	public partial class EventObject : System.MarshalByRefObject, IDisposable
     {
+        private CrystalDecisions.Enterprise.ISEventObject m_Impl;
+
         internal CrystalDecisions.Enterprise.ISEventObject Interface {
 			get {
 				IntPtr oldPtr;
@@ -558,6 +564,8 @@ using System;
 	/// </summary>
 	public partial class EventDetails : System.MarshalByRefObject, IDisposable, System.Collections.IEnumerable
     {
+        private CrystalDecisions.Enterprise.ISEventDetails m_Impl;
+
         internal CrystalDecisions.Enterprise.ISEventDetails Interface {
 			get {
 				IntPtr oldPtr;
@@ -720,6 +728,8 @@ using System;
 	/// Provides information about the details included with an event.
 	/// </summary>
 	public partial class EventDetail : System.MarshalByRefObject, IDisposable {
+		private CrystalDecisions.Enterprise.ISEventDetail m_Impl;
+
 		internal CrystalDecisions.Enterprise.ISEventDetail Interface {
 			get {
 				IntPtr oldPtr;

@@ -229,6 +229,30 @@ namespace CrystalDecisions.Enterprise
 	}
 
 	[ComImport]
+	[Guid("5C1A0E7B-3D64-4F2A-9B8E-2A6F1D4C7E90")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	internal interface ISIDCollection
+	{
+		[DispId(1)]
+		int Count
+		{
+			[DispId(1)]
+			get;
+		}
+
+		[DispId(0)]
+		int this[[In] int Index]
+		{
+			[DispId(0)]
+			get;
+		}
+	}
+
+	internal interface EnterpriseSession
+	{
+	}
+
+	[ComImport]
 	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[Guid("8906A131-034B-11D3-B334-00A0C9B04E87")]
 	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]

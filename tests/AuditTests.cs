@@ -3,14 +3,14 @@ namespace CrystalDecisions.Enterprise
 	using Xunit;
 
 	/// <summary>
-	/// One test a job, each through an Audit handed out by the stand-in audit service.
+	/// Tests of the audit wrappers, each through an Audit handed out by the stand-in audit service.
 	/// </summary>
 	public class AuditTests
 	{
 		private readonly AuditServer m_Server = new AuditServer(true, new[] { 1, 2, 3 }, new[] { 1, 3 });
 
 		/// <summary>
-		/// Job 1: whether the audit service is enabled.
+		/// Whether the audit service is enabled.
 		/// </summary>
 		[Fact]
 		public void AuditServiceEnabled()
@@ -20,7 +20,7 @@ namespace CrystalDecisions.Enterprise
 		}
 
 		/// <summary>
-		/// Job 2: whether an event type is enabled.
+		/// Whether an event type is enabled.
 		/// </summary>
 		[Fact]
 		public void GetEventTypeIDEnabled()
@@ -31,7 +31,7 @@ namespace CrystalDecisions.Enterprise
 		}
 
 		/// <summary>
-		/// Job 3: all event type IDs and the enabled ones.
+		/// All event type IDs and the enabled ones.
 		/// </summary>
 		[Fact]
 		public void EventTypeIDs()
@@ -45,7 +45,7 @@ namespace CrystalDecisions.Enterprise
 		}
 
 		/// <summary>
-		/// Job 4: the application object CUID reaches the service.
+		/// The application object CUID reaches the service.
 		/// </summary>
 		[Fact]
 		public void ApplicationObjCUID()
@@ -55,7 +55,7 @@ namespace CrystalDecisions.Enterprise
 		}
 
 		/// <summary>
-		/// Job 5: an event list, filled and read back by index, with foreach and by the events' properties.
+		/// An event list, filled and read back by index, with foreach and by the events' properties.
 		/// </summary>
 		[Fact]
 		public void EventObjects()
@@ -75,7 +75,7 @@ namespace CrystalDecisions.Enterprise
 		}
 
 		/// <summary>
-		/// Job 6: an event's own details, filled and read back by index, with foreach and by their properties.
+		/// An event's own details, filled and read back by index, with foreach and by their properties.
 		/// </summary>
 		[Fact]
 		public void EventDetails()

@@ -20,7 +20,7 @@ namespace CrystalDecisions.Enterprise
 			get
 			{
 				System.Int32 ret;
-				ret = m_Impl[(System.Int32)index];
+				ret = m_Impl[index];
 				System.GC.KeepAlive(m_Impl);
 				return ret;
 			}
